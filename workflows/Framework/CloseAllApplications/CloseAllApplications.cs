@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Framework
+{
+    public class CloseAllApplications : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Framework
+{
+    public class InitAllSettings : System.Activities.Activity
+    {
+    }
+}

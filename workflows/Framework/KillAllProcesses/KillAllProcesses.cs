@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Framework
+{
+    public class KillAllProcesses : System.Activities.Activity
+    {
+    }
+}

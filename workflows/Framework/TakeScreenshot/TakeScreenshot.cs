@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Framework
+{
+    public class TakeScreenshot : System.Activities.Activity
+    {
+    }
+}

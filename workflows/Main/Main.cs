@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.System_1
+{
+    public class System1_PhoneNumber : System.Activities.Activity
+    {
+    }
+}

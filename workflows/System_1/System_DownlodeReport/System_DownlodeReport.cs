@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.System_1
+{
+    public class System_DownlodeReport : System.Activities.Activity
+    {
+    }
+}

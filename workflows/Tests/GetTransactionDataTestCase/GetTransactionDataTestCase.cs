@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

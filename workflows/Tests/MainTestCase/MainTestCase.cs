@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Tests
+{
+    public class MainTestCase : System.Activities.Activity
+    {
+    }
+}

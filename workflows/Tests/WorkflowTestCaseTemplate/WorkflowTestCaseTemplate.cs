@@ -1,0 +1,6 @@
+namespace REF_ReportAndEmployeesDetails.Tests
+{
+    public class WorkflowTestCaseTemplate : System.Activities.Activity
+    {
+    }
+}
